@@ -52,8 +52,8 @@ public class managergaming : MonoBehaviour
     public GameObject currentlvl;
 
     /// <summary>
-    /// Compared against numposrequired[numcurrentlvl] in managercurrentlvl. This class only ever
-    /// sets it to 0, in Start.
+    /// Compared against numposrequired[numcurrentlvl] in managercurrentlvl. This class sets it to
+    /// 0 in Start and in nextbutton, so each level counts its own.
     /// </summary>
     public int numcurrenttruepos;
 
@@ -2058,6 +2058,7 @@ public class managergaming : MonoBehaviour
             // at it. Doing this after the increment would hide the new level instead.
             lvls[numcurrentlvl].SetActive(false);
             numcurrentlvl++;
+            numcurrenttruepos = 0;
             // Progress is written as soon as the index moves, so a restart resumes on the new
             // level through Start. The stored value must stay a valid index into lvls and lvlnum,
             // because Start uses it on both without a range check.

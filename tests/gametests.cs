@@ -162,4 +162,21 @@ public class gametests : IDisposable
         next(game);
         Assert.Equal(new[] { "theme looping", "2", "3" }, playing());
     }
+
+    [Fact]
+    public void after_next_a_level_is_solved_only_by_its_own_count_of_differences()
+    {
+        scene game = launch();
+        found(game);
+        Assert.False(game.manager.truelogo.activeSelf);
+        found(game);
+        Assert.True(game.manager.truelogo.activeSelf);
+
+        next(game);
+        found(game);
+        found(game);
+        Assert.False(game.manager.truelogo.activeSelf);
+        found(game);
+        Assert.True(game.manager.truelogo.activeSelf);
+    }
 }
