@@ -12,9 +12,6 @@ public class scene
     public manageraudio audio;
     public resetnext reset;
 
-    // differences to find on each level
-    public static readonly int[] required = { 2, 3, 3 };
-
     public scene()
     {
         // a new scene replaces the last one
@@ -42,6 +39,8 @@ public class scene
         manager.numoflvl = new GameObject("numoflvl").AddComponent<Image>();
         manager.particlestars = new GameObject("particlestars");
         manager.truelogo = new GameObject("truelogo");
+        // differences to find on each level
+        int[] required = { 2, 3, 3 };
         for (int l = 1; l <= required.Length; l++)
         {
             manager.lvls.Add(makelevel(l, required[l - 1]));
