@@ -42,6 +42,18 @@ public class gametests : IDisposable
         Engine.Frame();
     }
 
+    // three presses of a panel's button: it opens, closes, then opens again
+    static void cycle(Action press, Animator panel)
+    {
+        press();
+        Assert.True(panel.GetBool("first"));
+        Assert.False(panel.GetBool("close"));
+        press();
+        Assert.True(panel.GetBool("close"));
+        press();
+        Assert.False(panel.GetBool("close"));
+    }
+
     static string[] play(string commands)
     {
         StringWriter output = new StringWriter();
@@ -50,9 +62,9 @@ public class gametests : IDisposable
     }
 
     [Fact]
-    public void host_plays_a_level_through_next_and_resumes_it_after_a_restart()
+    public void host_plays_a_level_through_next_and_a_reset_next_and_resumes_after_a_restart()
     {
-        string[] screen = play("found\nfound\nnext\nnext\nquit\n");
+        string[] screen = play("found\nfound\nnext\nnext\nreset\nnext\nquit\n");
 
         Assert.Equal("level lvl1, photo photo1, marks shown 0 of 2", screen[1]);
         // the second find solves the first level
@@ -67,8 +79,11 @@ public class gametests : IDisposable
         Assert.Equal("sounds theme playing, 2 playing, 3 playing", screen[23]);
         Assert.Equal("ads 3 interstitials, 0 rewarded videos", screen[24]);
         Assert.Equal(screen.Skip(19).Take(6), screen.Skip(25).Take(6));
+        // the reset re-arms next, which then shows the third level
+        Assert.Equal(screen.Skip(19).Take(6), screen.Skip(31).Take(6));
+        Assert.Equal("level lvl3, photo photo3, marks shown 0 of 3", screen[37]);
 
-        Assert.Equal("level lvl2, photo photo2, marks shown 0 of 3", play("quit\n")[1]);
+        Assert.Equal("level lvl3, photo photo3, marks shown 0 of 3", play("quit\n")[1]);
     }
 
     [Fact]
@@ -109,15 +124,16 @@ public class gametests : IDisposable
     public void settings_button_opens_closes_and_reopens_with_an_interstitial_each_press()
     {
         scene game = launch();
-        Animator settings = game.parametre.parametreanim;
-        game.parametre.parametrebutton();
-        Assert.True(settings.GetBool("first"));
-        Assert.False(settings.GetBool("close"));
-        game.parametre.parametrebutton();
-        Assert.True(settings.GetBool("close"));
-        game.parametre.parametrebutton();
-        Assert.False(settings.GetBool("close"));
+        cycle(game.parametre.parametrebutton, game.parametre.parametreanim);
         Assert.Equal(4, AdNetwork.Interstitials);
+    }
+
+    [Fact]
+    public void answer_panel_opens_closes_and_reopens_without_an_interstitial()
+    {
+        scene game = launch();
+        cycle(game.parametre.trueanswerbutton, game.parametre.helpanim);
+        Assert.Equal(1, AdNetwork.Interstitials);
     }
 
     [Fact]
