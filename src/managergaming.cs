@@ -2046,14 +2046,15 @@ public class managergaming : MonoBehaviour
     /// </summary>
     public void nextbutton()
     {
-        // x is reset before the cannext check. This re-arms the success ad in Update even when the
-        // advance itself is refused.
-        x = 0;
         // cannext gates the advance and is cleared on entry. Repeated taps therefore move forward
-        // at most one level for as long as it stays false.
-        if (cannext)
+        // at most one level for as long as it stays false. The last level has no next one, so
+        // there the advance is refused too.
+        if (cannext && numcurrentlvl < lvls.Count - 1)
         {
             cannext = false;
+            // x is reset only when the level changes, so a refused tap does not re-arm the
+            // success ad for a level already solved.
+            x = 0;
             // The finished level is hidden before the increment, while numcurrentlvl still points
             // at it. Doing this after the increment would hide the new level instead.
             lvls[numcurrentlvl].SetActive(false);

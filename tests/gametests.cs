@@ -64,7 +64,7 @@ public class gametests : IDisposable
     [Fact]
     public void host_plays_a_level_through_next_and_a_reset_next_and_resumes_after_a_restart()
     {
-        string[] screen = play("found\nfound\nnext\nnext\nreset\nnext\nquit\n");
+        string[] screen = play("found\nfound\nnext\nnext\nreset\nnext\nreset\nnext\nquit\n");
 
         Assert.Equal("level lvl1, photo photo1, marks shown 0 of 2", screen[1]);
         // the second find solves the first level
@@ -82,6 +82,8 @@ public class gametests : IDisposable
         // the reset re-arms next, which then shows the third level
         Assert.Equal(screen.Skip(19).Take(6), screen.Skip(31).Take(6));
         Assert.Equal("level lvl3, photo photo3, marks shown 0 of 3", screen[37]);
+        // the third level is the last, so a next from it changes nothing
+        Assert.Equal(screen.Skip(37).Take(6), screen.Skip(49).Take(6));
 
         Assert.Equal("level lvl3, photo photo3, marks shown 0 of 3", play("quit\n")[1]);
     }
