@@ -78,12 +78,12 @@ public class managergaming : MonoBehaviour
     /// <summary>
     /// 0 while the success ad is still due for the current level, 1 once it has been requested.
     /// </summary>
-    int x;
+    int numsuccessads;
 
     void Start()
     {
-        // With x at 0, Update's one-time success ad is ready to fire.
-        x = 0;
+        // With numsuccessads at 0, Update's one-time success ad is ready to fire.
+        numsuccessads = 0;
         // An interstitial is requested at launch, before the saved level is set up.
         ADManager._instance.showInsert();
         // Enables the first call to nextbutton.
@@ -137,14 +137,14 @@ public class managergaming : MonoBehaviour
             managercurrentlvl();
         }
 
-        // x makes the success ad play once per level. On the first frame truelogo is visible, the
-        // interstitial is requested and x becomes 1. Later frames skip it until nextbutton puts x
-        // back to 0. activeInHierarchy is used, so the badge only counts when it and all its
-        // parents are active.
-        if (truelogo.activeInHierarchy && x == 0)
+        // numsuccessads makes the success ad play once per level. On the first frame truelogo is
+        // visible, the interstitial is requested and numsuccessads becomes 1. Later frames skip it
+        // until nextbutton puts it back to 0. activeInHierarchy is used, so the badge only counts
+        // when it and all its parents are active.
+        if (truelogo.activeInHierarchy && numsuccessads == 0)
         {
             ADManager._instance.showInsert();
-            x++;
+            numsuccessads++;
         }
     }
 
@@ -2052,9 +2052,9 @@ public class managergaming : MonoBehaviour
         if (cannext && numcurrentlvl < lvls.Count - 1)
         {
             cannext = false;
-            // x is reset only when the level changes, so a refused tap does not re-arm the
-            // success ad for a level already solved.
-            x = 0;
+            // numsuccessads is reset only when the level changes, so a refused tap does not re-arm
+            // the success ad for a level already solved.
+            numsuccessads = 0;
             // The finished level is hidden before the increment, while numcurrentlvl still points
             // at it. Doing this after the increment would hide the new level instead.
             lvls[numcurrentlvl].SetActive(false);
@@ -2077,7 +2077,7 @@ public class managergaming : MonoBehaviour
             parametre.trueanswerbutton();
             // Hiding the badge lets the next completion show it again, which is the change
             // Update's ad check looks for. Without this, the ad would fire at once on the new
-            // level because x was reset above.
+            // level because numsuccessads was reset above.
             truelogo.SetActive(false);
             FindObjectOfType<manageraudio>().play("3");
             // The between-levels interstitial is requested after the new level is shown and saved.
