@@ -104,7 +104,7 @@ public class managergaming : MonoBehaviour
         // index into lvls and lvlnum, so a stored value outside their range throws here and the
         // level is never set up.
         numcurrentlvl = PlayerPrefs.GetInt("currentlvl", 0);
-        // Both branches do the same work; the 0 case just uses literal indices. voidchangemunlvl
+        // Both branches do the same work; the 0 case just uses literal indices. changenumlvl
         // would set the same sprite, lvlnum[0], there.
         if (numcurrentlvl != 0)
         {
@@ -112,7 +112,7 @@ public class managergaming : MonoBehaviour
             // active state it has in the scene.
             lvls[numcurrentlvl].SetActive(true);
             currentlvl = lvls[numcurrentlvl];
-            voidchangemunlvl();
+            changenumlvl();
         }
         else
         {
@@ -152,7 +152,7 @@ public class managergaming : MonoBehaviour
     /// Shows the level number as an image. lvlnum is indexed by level and starts at level 0, so it
     /// needs one sprite per level, and a level without a sprite throws here.
     /// </summary>
-    public void voidchangemunlvl()
+    public void changenumlvl()
     {
         numoflvl.sprite = lvlnum[numcurrentlvl];
     }
@@ -2066,9 +2066,9 @@ public class managergaming : MonoBehaviour
             PlayerPrefs.SetInt("currentlvl", numcurrentlvl);
             // This must come after the increment so the level-number image shows the new level.
             // lvlnum needs an entry at the new index.
-            voidchangemunlvl();
+            changenumlvl();
             // lvls needs an entry at the new index. Indexing past the end of a List throws
-            // ArgumentOutOfRangeException. The same holds for lvlnum in voidchangemunlvl on the
+            // ArgumentOutOfRangeException. The same holds for lvlnum in changenumlvl on the
             // line above.
             lvls[numcurrentlvl].SetActive(true);
             // currentlvl must point at the new level before anything reads it. managercurrentlvl
