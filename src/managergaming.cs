@@ -2025,16 +2025,16 @@ public class managergaming : MonoBehaviour
         // of the newer level.
         ADManager._instance.showVideo(() =>
         {
-            // childCount is read once into i before the loop starts, and w then walks 0 to i - 1.
-            // For example, 4 pieces under child 1 give w = 0, 1, 2, 3 and enable all four
-            // renderers. If child 1 has no children, the loop body never runs and the video
+            // childCount is read once into count before the loop starts, and piece then walks 0 to
+            // count - 1. For example, 4 pieces under child 1 give piece = 0, 1, 2, 3 and enable all
+            // four renderers. If child 1 has no children, the loop body never runs and the video
             // reveals nothing.
-            for (int i = currentlvl.transform.GetChild(1).gameObject.transform.childCount, w = 0; w < i; w++)
+            for (int count = currentlvl.transform.GetChild(1).gameObject.transform.childCount, piece = 0; piece < count; piece++)
             {
                 // Every child of child 1 needs a SpriteRenderer. Without one, GetComponent gives
                 // no component and setting enabled throws. Only the renderer is switched on; the
                 // piece's position and active state are left as they are.
-                currentlvl.transform.GetChild(1).gameObject.transform.GetChild(w).gameObject.GetComponent<SpriteRenderer>().enabled = true;
+                currentlvl.transform.GetChild(1).gameObject.transform.GetChild(piece).gameObject.GetComponent<SpriteRenderer>().enabled = true;
             }
         }, null);
     }
