@@ -4,11 +4,11 @@ public interface ADCallback
     /// <summary>
     /// Each callback gets the same int identifier for the video event.
     /// </summary>
-    void onVideoComplete(int i);
+    void onVideoComplete(int id);
 
-    void onVideoFailed(int i);
+    void onVideoFailed(int id);
 
-    void onVideoClose(int i);
+    void onVideoClose(int id);
 
-    void onVideoShow(int i);
+    void onVideoShow(int id);
 }

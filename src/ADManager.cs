@@ -32,27 +32,27 @@ public class ADManager : MonoBehaviour, ADCallback
         AdNetwork.ShowRewardedVideo(videoid, this);
     }
 
-    public void onVideoComplete(int i)
+    public void onVideoComplete(int id)
     {
         // the reward
-        videocomplete[i]();
+        videocomplete[id]();
     }
 
-    public void onVideoFailed(int i)
+    public void onVideoFailed(int id)
     {
         // no reward; the failure action is optional
-        Action failed = videofailed[i];
-        onVideoClose(i);
+        Action failed = videofailed[id];
+        onVideoClose(id);
         failed?.Invoke();
     }
 
-    public void onVideoClose(int i)
+    public void onVideoClose(int id)
     {
-        videocomplete.Remove(i);
-        videofailed.Remove(i);
+        videocomplete.Remove(id);
+        videofailed.Remove(id);
     }
 
-    public void onVideoShow(int i)
+    public void onVideoShow(int id)
     {
 
     }
